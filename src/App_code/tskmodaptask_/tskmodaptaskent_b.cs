@@ -1,10 +1,10 @@
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
 
 namespace tskmodaptask_
 {
 
-	public class tskmodaptaskent_b : IILBO,IContext,Plf.Norvano.WebCallout.Interface.IIlboCallOut
+	public class tskmodaptaskent_b : IILBO,IContext,Plf.Ramco.WebCallout.Interface.IIlboCallOut
     {
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace tskmodaptask_
 		///<summary>
 		///This method will return variable
 		///</summary>
-		public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
 		{
 			try
 			{
@@ -2761,14 +2761,14 @@ namespace tskmodaptask_
         /// This method is used to add custom logic before BeginPerformTask execution. customer can set back ref values 
         /// further passed to api. 
         /// </summary>
-        public bool BeginPerformTask_Start(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState
+        public bool BeginPerformTask_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState
             , ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
 			  return true;
         }
 
 
-        public bool BeginPerformTask_End(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState
+        public bool BeginPerformTask_End(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState
             , ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
 			  return true;
@@ -2785,30 +2785,30 @@ namespace tskmodaptask_
         }
 
         public bool EndPerformTask_End(System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems
-            , ref Norvano.VW.RT.Web.Core.IContext ISMContext
-            , ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IMessage IMsg
-            , ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker
+            , ref Ramco.VW.RT.Web.Core.IContext ISMContext
+            , ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg
+            , ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker
             , ref bool bServiceResult)
         {
 			  return true;
         }
 
 
-        public bool BeginPerformTask_After_Context(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState
+        public bool BeginPerformTask_After_Context(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState
             , ref System.Collections.Generic.Dictionary<string, object> htContextItems
-            , ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager
-            , ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler
-            , ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+            , ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager
+            , ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler
+            , ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
         {
 			  return true;
         }
 
 
-        public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState
+        public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState
             , ref System.Collections.Generic.Dictionary<string, object> htContextItems
-            , ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager
-            , ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler
-            , ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+            , ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager
+            , ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler
+            , ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
         {
 			  return true;
         }
@@ -2816,9 +2816,9 @@ namespace tskmodaptask_
 
         public bool EndPerformTask_After_ExecuteService(System.IAsyncResult ar
             , ref System.Collections.Generic.Dictionary<string, object> htContextItems
-            , ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager
-            , ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler
-            , ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+            , ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager
+            , ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler
+            , ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
         {
 			  return true;
         }
@@ -2834,16 +2834,16 @@ namespace tskmodaptask_
 
         public bool EndPerformTask_After_Context(System.IAsyncResult ar
             , ref System.Collections.Generic.Dictionary<string, object> htContextItems
-            , ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager
-            , ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler
-            , ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+            , ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager
+            , ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler
+            , ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
         {
 			  return true;
         }
 
 
         public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb
-            , Norvano.VW.RT.State.VWRequestState reqState
+            , Ramco.VW.RT.State.VWRequestState reqState
             , ref System.Collections.Generic.Dictionary<string, object> htContextItems
             , ref System.Exception ex)
         {
@@ -2855,7 +2855,7 @@ namespace tskmodaptask_
         /// further passed to api. 
         /// </summary>
         public bool BeginExecuteService_Start(System.AsyncCallback cb
-            , Norvano.VW.RT.State.VWRequestState reqState)
+            , Ramco.VW.RT.State.VWRequestState reqState)
         {
 			  return true;
         }
@@ -2872,7 +2872,7 @@ namespace tskmodaptask_
 
 
         public bool BeginExecuteService_ErrHdlr(System.AsyncCallback cb
-            , Norvano.VW.RT.State.VWRequestState reqState, ref System.Exception ex)
+            , Ramco.VW.RT.State.VWRequestState reqState, ref System.Exception ex)
         {
 			  return true;
         }
@@ -2886,13 +2886,13 @@ namespace tskmodaptask_
 
 
         public bool BeginPerformTask_After_ExecuteService(System.AsyncCallback cb
-            , Norvano.VW.RT.State.VWRequestState reqState
+            , Ramco.VW.RT.State.VWRequestState reqState
             , ref System.Collections.Generic.Dictionary<string, object> htContextItems
-            , ref Norvano.VW.RT.Web.Core.IContext ISMContext
-            , ref Norvano.VW.RT.Web.Core.ISessionManager ISManager
-            , ref Norvano.VW.RT.Web.Core.IMessage IMsg
-            , ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler
-            , ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker
+            , ref Ramco.VW.RT.Web.Core.IContext ISMContext
+            , ref Ramco.VW.RT.Web.Core.ISessionManager ISManager
+            , ref Ramco.VW.RT.Web.Core.IMessage IMsg
+            , ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler
+            , ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker
             , ref bool bServiceResult)
         {
 			  return true;
