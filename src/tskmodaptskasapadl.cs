@@ -1291,7 +1291,7 @@ namespace tskmodaptask_
             }
             catch (Exception ex)
             {
-                FillMessageObject("tskmodaptskasapadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("tskmodaptskasapadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1304,7 +1304,7 @@ namespace tskmodaptask_
             }
             catch (Exception ex)
             {
-                FillMessageObject("tskmodaptskasapadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("tskmodaptskasapadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1394,7 +1394,7 @@ namespace tskmodaptask_
             }
             catch (Exception ex)
             {
-                FillMessageObject("tskmodaptskasapadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("tskmodaptskasapadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1407,7 +1407,7 @@ namespace tskmodaptask_
             }
             catch (Exception ex)
             {
-                FillMessageObject("tskmodaptskasapadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("tskmodaptskasapadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1377,7 +1377,7 @@ namespace tskmodaptask_
             }
             catch (Exception ex)
             {
-                FillMessageObject("tskmodaptaskprtadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("tskmodaptaskprtadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1390,7 +1390,7 @@ namespace tskmodaptask_
             }
             catch (Exception ex)
             {
-                FillMessageObject("tskmodaptaskprtadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("tskmodaptaskprtadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1483,7 +1483,7 @@ namespace tskmodaptask_
             }
             catch (Exception ex)
             {
-                FillMessageObject("tskmodaptaskprtadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("tskmodaptaskprtadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1496,7 +1496,7 @@ namespace tskmodaptask_
             }
             catch (Exception ex)
             {
-                FillMessageObject("tskmodaptaskprtadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("tskmodaptaskprtadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1900,7 +1900,7 @@ namespace tskmodaptask_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("tskmodaptaskent_b : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("tskmodaptaskent_b : PreProcess2()", "ILBO0012", ex.Message);
 
                 throw new System.Exception(ex.Message, ex);
 
@@ -1920,7 +1920,7 @@ namespace tskmodaptask_
 			}
 			catch (System.Exception ex)
 			{
-                this.FillMessageObject("tskmodaptaskent_b : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("tskmodaptaskent_b : PreProcess2()", "ILBO0012", ex.Message);
 
                 throw new System.Exception(ex.Message, ex);
 					
@@ -2066,7 +2066,7 @@ namespace tskmodaptask_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("tskmodaptaskent_b : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("tskmodaptaskent_b : PreProcess3()", "ILBO0013", ex.Message);
 
                 throw new System.Exception(ex.Message, ex);
 
@@ -2086,7 +2086,7 @@ namespace tskmodaptask_
 			}
 			catch (System.Exception ex)
 			{
-                this.FillMessageObject("tskmodaptaskent_b : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("tskmodaptaskent_b : PreProcess3()", "ILBO0013", ex.Message);
 
                 throw new System.Exception(ex.Message, ex);
 					

@@ -1174,7 +1174,7 @@ namespace tskmodaptask_
             }
             catch (Exception exx)
             {
-                FillMessageObject("tskmodaptaskresadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("tskmodaptaskresadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1186,7 +1186,7 @@ namespace tskmodaptask_
             }
             catch (Exception exx)
             {
-                FillMessageObject("tskmodaptaskresadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("tskmodaptaskresadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1273,7 +1273,7 @@ namespace tskmodaptask_
             }
             catch (Exception exx)
             {
-                FillMessageObject("tskmodaptaskresadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("tskmodaptaskresadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1285,7 +1285,7 @@ namespace tskmodaptask_
             }
             catch (Exception exx)
             {
-                FillMessageObject("tskmodaptaskresadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("tskmodaptaskresadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
