@@ -33,9 +33,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string dg;
-                dg = "";
-                return dg;
+                return "";
             }
             catch (Exception ex)
             {
@@ -665,9 +663,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string dg;
-                dg = "";
-                return dg;
+                return "";
             }
             catch (Exception ex)
             {
@@ -679,9 +675,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string dg;
-                dg = "";
-                return dg;
+                return "";
             }
             catch (Exception ex)
             {
@@ -693,9 +687,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string dg;
-                dg = "";
-                return dg;
+                return "";
             }
             catch (Exception ex)
             {
@@ -707,9 +699,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string dg;
-                dg = "";
-                return dg;
+                return "";
             }
             catch (Exception ex)
             {
@@ -721,9 +711,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string dg;
-                dg = "";
-                return dg;
+                return "";
             }
             catch (Exception ex)
             {
@@ -735,9 +723,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string dg;
-                dg = "";
-                return dg;
+                return "";
             }
             catch (Exception ex)
             {
