@@ -18,9 +18,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl controlReference = null;
-
-                return controlReference;
+                return null;
             }
             catch (Exception ex)
             {
@@ -33,9 +31,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -198,9 +194,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -603,9 +597,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl controlReference = null;
-
-                return controlReference;
+                return null;
             }
             catch (Exception ex)
             {
@@ -618,9 +610,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl controlReference = null;
-
-                return controlReference;
+                return null;
             }
             catch (Exception ex)
             {
@@ -633,9 +623,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl controlReference = null;
-
-                return controlReference;
+                return null;
             }
             catch (Exception ex)
             {
@@ -648,9 +636,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl controlReference = null;
-
-                return controlReference;
+                return null;
             }
             catch (Exception ex)
             {
@@ -663,9 +649,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl controlReference = null;
-
-                return controlReference;
+                return null;
             }
             catch (Exception ex)
             {
@@ -678,9 +662,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl controlReference = null;
-
-                return controlReference;
+                return null;
             }
             catch (Exception ex)
             {
@@ -695,9 +677,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -710,9 +690,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -725,9 +703,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -740,9 +716,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -755,9 +729,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -770,9 +742,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1892,9 +1862,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1907,9 +1875,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1922,9 +1888,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {

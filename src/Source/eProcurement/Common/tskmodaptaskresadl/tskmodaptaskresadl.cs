@@ -16,8 +16,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -29,8 +28,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sDataItemValue = string.Empty;
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -65,8 +63,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IGlobalVariable oGlobalVariable = null;
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -91,8 +88,7 @@ namespace tskmodaptask_
         {
             try
             {
-                long nDataItemInstances = 1;
-                return nDataItemInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -198,8 +194,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -477,8 +472,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl Control = null;
-                return Control;
+                return null;
             }
             catch (Exception exx)
             {
@@ -490,8 +484,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl Control = null;
-                return Control;
+                return null;
             }
             catch (Exception exx)
             {
@@ -503,8 +496,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl Control = null;
-                return Control;
+                return null;
             }
             catch (Exception exx)
             {
@@ -516,8 +508,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl Control = null;
-                return Control;
+                return null;
             }
             catch (Exception exx)
             {
@@ -529,8 +520,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl Control = null;
-                return Control;
+                return null;
 
             }
             catch (Exception ex)
@@ -543,8 +533,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IControl Control = null;
-                return Control;
+                return null;
 
             }
             catch (Exception ex)
@@ -787,8 +776,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IGlobalVariable GlobalVariable = null;
-                return GlobalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -800,8 +788,7 @@ namespace tskmodaptask_
         {
             try
             {
-                IGlobalVariable GlobalVariable = null;
-                return GlobalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1602,8 +1589,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1615,8 +1601,7 @@ namespace tskmodaptask_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1629,8 +1614,7 @@ namespace tskmodaptask_
 
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
