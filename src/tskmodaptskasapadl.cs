@@ -232,7 +232,7 @@ namespace tskmodaptask_
 
         #endregion
 
-        #region IContext Methods
+        #region IIlboCallOut Members
 
         public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
         {

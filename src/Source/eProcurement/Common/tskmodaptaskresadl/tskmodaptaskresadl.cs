@@ -11,7 +11,7 @@ namespace tskmodaptask_
 {
     public class tskmodaptaskresadl : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
     {
-        #region INCLUDE InitializeControls
+        #region INCLUDE IILBO Members
         public IControl GetControl(string sControlID)
         {
             try
